@@ -6,21 +6,17 @@ namespace Zalvotia.Ics.TestRoom.Records.Dtos
     /// <summary>
     /// 刚度检查试验 试验数据详情
     /// </summary>	
+    /// <remarks>
+    /// Load and Stress default to 0; a missing reading and a zero reading look the same.
+    /// </remarks>
     [Serializable]
     public class KDetailEto
     {
+        public Guid Id { get; set; }
         /// <summary>
         /// RecordId ties this detail to a KRecordEto Id; Guid.Empty means it is unlinked.
         /// </summary>
-        public Guid Id { get; set; }
-        /// <summary>
-        /// Type has no zero member, so a default-constructed detail holds 0, which matches neither
-        /// Y nor Z.
-        /// </summary>
         public Guid RecordId { get; set; }
-        /// <summary>
-        /// Load and Stress default to 0; a missing reading and a zero reading look the same.
-        /// </summary>
         public string SourceId { get; set; }
         /// <summary>
         /// 序号
@@ -29,6 +25,10 @@ namespace Zalvotia.Ics.TestRoom.Records.Dtos
         /// <summary>
         /// 类型
         /// </summary>
+        /// <remarks>
+        /// Type has no zero member, so a default-constructed detail holds 0, which matches neither
+        /// Y nor Z.
+        /// </remarks>
         public KDetailType Type { get; set; }
         /// <summary>
         /// 龄期

@@ -9,13 +9,13 @@ namespace Zalvotia.Ics.TestRoom.Records.Etos
     /// <summary>
     /// 刚度检查试验 试验数据
     /// </summary>
+    /// <remarks>
+    /// Etos are [Serializable] event payloads, so renaming or retyping a property changes the
+    /// wire shape for every consumer.
+    /// </remarks>
     [Serializable]
     public class KRecordEto : IMultiTenant
     {
-        /// <summary>
-        /// Etos are [Serializable] event payloads, so renaming or retyping a property changes the
-        /// wire shape for every consumer.
-        /// </summary>
         public Guid Id { get; set; }
         /// <summary>
         /// Null TenantId means the record belongs to the host, per ABP's IMultiTenant rule.

@@ -6,13 +6,13 @@ namespace Zalvotia.Ics.TestRoom.Records.Etos
     /// <summary>
     /// 钢筋详情
     /// </summary>
+    /// <remarks>
+    /// Property names and their summary labels differ in places, so map fields by property
+    /// name, not by the summary text.
+    /// </remarks>
     [Serializable]
     public class WDetailEto
     {
-        /// <summary>
-        /// Property names and their summary labels differ in places, so map fields by property
-        /// name, not by the summary text.
-        /// </summary>
         public Guid Id { get; set; }
         /// <summary>
         /// 样本编号

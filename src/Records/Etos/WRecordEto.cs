@@ -8,13 +8,13 @@ namespace Zalvotia.Ics.TestRoom.Records.Etos
     /// <summary>
     /// 钢筋
     /// </summary>
+    /// <remarks>
+    /// CloseTime and CloserId are not nullable; when IsClosed is false they hold default
+    /// values, not real closing data.
+    /// </remarks>
     [Serializable]
     public class WRecordEto : IMultiTenant
     {
-        /// <summary>
-        /// CloseTime and CloserId are not nullable; when IsClosed is false they hold default
-        /// values, not real closing data.
-        /// </summary>
         public Guid Id { get; set; }
         /// <summary>
         /// Null TenantId marks a host-side record under ABP multi-tenancy.

@@ -11,10 +11,6 @@ namespace Zalvotia.Ics.TestRoom.Records.Etos
     [Serializable]
     public class YRecordEto : IMultiTenant
     {
-        /// <summary>
-        /// IsQualified uses YRecordState, where 0 means UnQualified and None is -1; a freshly
-        /// created record therefore reads as UnQualified until set.
-        /// </summary>
         public Guid Id { get; set; }
         /// <summary>
         /// Null TenantId marks a host record under ABP multi-tenancy.
@@ -87,6 +83,10 @@ namespace Zalvotia.Ics.TestRoom.Records.Etos
         /// <summary>
         /// 是否合格
         /// </summary>
+        /// <remarks>
+        /// IsQualified uses YRecordState, where 0 means UnQualified and None is -1; a freshly
+        /// created record therefore reads as UnQualified until set.
+        /// </remarks>
         public YRecordState IsQualified { get; set; }
         /// <summary>
         /// 是否关闭
@@ -130,21 +130,21 @@ namespace Zalvotia.Ics.TestRoom.Records.Etos
     /// <summary>
     /// 压力试验数据详情
     /// </summary>
+    /// <remarks>
+    /// BeginTime and EndTime are non-nullable, so an unrun sample shows DateTime.MinValue
+    /// rather than null.
+    /// </remarks>
     [Serializable]
     public class YDetailEto
     {
-        /// <summary>
-        /// RecordId links a detail to its YRecordEto's Id; it is Guid.Empty when unset.
-        /// </summary>
         public Guid Id { get; set; }
-        /// <summary>
-        /// BeginTime and EndTime are non-nullable, so an unrun sample shows DateTime.MinValue
-        /// rather than null.
-        /// </summary>
         public Guid? TenantId { get; set; }
         /// <summary>
         /// 样品编号
         /// </summary>
+        /// <remarks>
+        /// RecordId links a detail to its YRecordEto's Id; it is Guid.Empty when unset.
+        /// </remarks>
         public Guid RecordId { get; set; }
         /// <summary>
         /// 样本编号
